@@ -279,7 +279,7 @@ namespace MelvoMex.Brand_Class
             }
             else
             {
-                return Resources.FullyRestore_P_PB;
+                return Resources.PartiallyRestore_D_PB;
             }
         }
         public override Image GetRestorePartially_H_Img()
