@@ -19,12 +19,12 @@ namespace MelvoMex.Tests
         {
             string path = eRyConstants.REG_KEY_PATH_FRAMEWORK;
             string missing = null;
-            for (int end = path.IndexOf('\\'); missing == null; end = path.IndexOf('\\', end + 1))
+            string[] parts = path.Split('\\');
+            for (int i = 1; i <= parts.Length && missing == null; i++)
             {
-                string part = end < 0 ? path : path.Substring(0, end);
+                string part = string.Join("\\", parts, 0, i);
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(part))
                     if (key == null) missing = part;
-                if (end < 0) break;
             }
             object old = Registry.GetValue("HKEY_LOCAL_MACHINE\\" + path, eRyConstants.REG_KEY_NAME_BRAND, null);
             try
