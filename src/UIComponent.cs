@@ -49,6 +49,7 @@ namespace MelvoMex
 				// With no ImageList the width is zero, so text is not shifted.
 				Size size = imageList != null ? imageList.ImageSize : Size.Empty;
 				Rectangle bounds = ea.Bounds;
+				SolidBrush brush = new SolidBrush(ea.ForeColor);
 
 				try
 				{
@@ -60,7 +61,7 @@ namespace MelvoMex
 					{
 						imageList.Draw(ea.Graphics, bounds.Left, bounds.Top, item.ImageIndex);
 						ea.Graphics.DrawString(item.Text, ea.Font, 
-											   new SolidBrush(ea.ForeColor), 
+											   brush, 
 											   bounds.Left + size.Width, 
 											   bounds.Top);
 					}
@@ -68,7 +69,7 @@ namespace MelvoMex
 					{
 						ea.Graphics.DrawString(item.Text, 
 												 ea.Font, 
-												 new SolidBrush(ea.ForeColor), 
+												 brush, 
 												 bounds.Left,
 												 bounds.Top);
 					}
@@ -81,7 +82,7 @@ namespace MelvoMex
 					{
 						ea.Graphics.DrawString(Items[ea.Index].ToString(), 
 												 ea.Font,   
-												 new SolidBrush(ea.ForeColor), 
+												 brush, 
 												 bounds.Left,
 												 bounds.Top);
 					}
@@ -89,11 +90,12 @@ namespace MelvoMex
 					{
 						ea.Graphics.DrawString(this.Text, 
 												 ea.Font,   
-												 new SolidBrush(ea.ForeColor), 
+												 brush, 
 												 bounds.Left,
 												 bounds.Top);
 					}
 				}
+				brush.Dispose();
 				base.OnDrawItem (ea);
 			}
 			#endregion

@@ -143,6 +143,7 @@ namespace MelvoMex.Brand_Class
             if (null != hklm)
             {
                 hklm = hklm.OpenSubKey("SOFTWARE\\alririo\\Empowering Technology 4.0\\Framework", false);
+                using (hklm)
                 if (null != hklm)
                 {
                     object objBrand = null;
