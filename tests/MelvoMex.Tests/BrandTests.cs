@@ -48,14 +48,12 @@ namespace MelvoMex.Tests
             {
                 if (missing != null)
                     Registry.LocalMachine.DeleteSubKeyTree(missing, false);
-                else if (old != null)
-                    Registry.SetValue("HKEY_LOCAL_MACHINE\\" + path, eRyConstants.REG_KEY_NAME_BRAND, old);
                 else
-                    SetBrand(null);
+                    SetBrand(old);
             }
         }
 
-        static void SetBrand(string value)
+        static void SetBrand(object value)
         {
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(eRyConstants.REG_KEY_PATH_FRAMEWORK))
             {
