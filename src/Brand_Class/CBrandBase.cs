@@ -59,7 +59,7 @@ namespace MelvoMex.Brand_Class
         {
             get
             {
-                return (float)((float)m_nOS_DPI / (float)96);
+                return (float)m_nOS_DPI / 96;
             }
         }
 
@@ -84,7 +84,7 @@ namespace MelvoMex.Brand_Class
         {
             get
             {
-                return (float)((float)m_nDPI / (float)96);
+                return (float)m_nDPI / 96;
             }
         }
         /// <summary>
