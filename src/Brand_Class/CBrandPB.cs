@@ -31,15 +31,15 @@ namespace MelvoMex.Brand_Class
             }
         }
         /// <summary>
-        /// A CD count of 9999 means no CD count is shown. The DVDNeed text is used instead, and its
-        /// first %s gets the DVD count.
+        /// A CD count of eRyConstants.OVER_CD_CAPACITY means no CD count is shown. The DVDNeed text
+        /// is used instead, and its first %s gets the DVD count.
         /// </summary>
         public override string SetCDDVDLabel4UserControl_SelectODD(int CDNeed, int DVDNeed)
         {
             String label = "";
             int i = 0;
 
-            if (CDNeed != 9999)// CD Need
+            if (CDNeed != eRyConstants.OVER_CD_CAPACITY)// CD Need
             {
                 label = MelvoMex.TextResource.MyTextResource.CDDVDNeed;
             }
@@ -50,9 +50,9 @@ namespace MelvoMex.Brand_Class
 
             // CD
             i = label.IndexOf("%s");
-            // The 9999 check is repeated here so that the first %s of the DVD-only text is left
-            // for the DVD count.
-            if (CDNeed != 9999 && i != -1)
+            // The OVER_CD_CAPACITY check is repeated here so that the first %s of the DVD-only text
+            // is left for the DVD count.
+            if (CDNeed != eRyConstants.OVER_CD_CAPACITY && i != -1)
             {
                 label = label.Remove(i, "%s".Length);
                 label = label.Insert(i, CDNeed.ToString());
