@@ -146,8 +146,7 @@ namespace MelvoMex.Brand_Class
                 using (hklm)
                 if (null != hklm)
                 {
-                    object objBrand = null;
-                    objBrand = hklm.GetValue("Brand");
+                    object objBrand = hklm.GetValue("Brand");
                     if (null != objBrand)
                     {
                         szBrand = objBrand.ToString();
@@ -596,8 +595,7 @@ namespace MelvoMex.Brand_Class
                 // "2~3". The value 10 itself prints as "10".
                 if (DVDNeed > 10)
                 {
-                    int nDVDIntegralPart = DVDNeed / 10;
-                    szDVDNeeded = nDVDIntegralPart.ToString() + "~" + (DVDNeed % 10).ToString();
+                    szDVDNeeded = (DVDNeed / 10).ToString() + "~" + (DVDNeed % 10).ToString();
                 }
                 else
                 {

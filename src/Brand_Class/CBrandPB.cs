@@ -66,8 +66,7 @@ namespace MelvoMex.Brand_Class
                 // Same range encoding as the base class. For example, 23 becomes "2~3".
                 if (DVDNeed > 10)
                 {
-                    int nDVDIntegralPart = DVDNeed / 10;
-                    szDVDNeeded = nDVDIntegralPart.ToString() + "~" + (DVDNeed % 10).ToString();
+                    szDVDNeeded = (DVDNeed / 10).ToString() + "~" + (DVDNeed % 10).ToString();
                 }
                 else
                 {
